@@ -1,0 +1,954 @@
+#pragma warning disable 1591
+
+namespace TordeRia.Integration.Transunion.TransUnionService {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://secure.transunion.co.za/TUBureau")]
+    public partial class AlertDetailQW : BureauSegment {
+        
+        private ushort alertTypeField;
+        
+        private System.DateTime dateAlertField;
+        
+        private string consumerNameField;
+        
+        private string iDNumberField;
+        
+        private uint consumerNumberField;
+        
+        private string dateFlaggedField;
+        
+        private string actionTypeField;
+        
+        private string subscriberNumberField;
+        
+        private string industryDescriptionField;
+        
+        private string installmentField;
+        
+        private string balanceField;
+        
+        private string transactionDateField;
+        
+        private string descriptionField;
+        
+        private string amountStatusField;
+        
+        private string subscriberReferenceField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ushort AlertType {
+            get {
+                return this.alertTypeField;
+            }
+            set {
+                this.alertTypeField = value;
+                this.RaisePropertyChanged("AlertType");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public System.DateTime DateAlert {
+            get {
+                return this.dateAlertField;
+            }
+            set {
+                this.dateAlertField = value;
+                this.RaisePropertyChanged("DateAlert");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string ConsumerName {
+            get {
+                return this.consumerNameField;
+            }
+            set {
+                this.consumerNameField = value;
+                this.RaisePropertyChanged("ConsumerName");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string IDNumber {
+            get {
+                return this.iDNumberField;
+            }
+            set {
+                this.iDNumberField = value;
+                this.RaisePropertyChanged("IDNumber");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public uint ConsumerNumber {
+            get {
+                return this.consumerNumberField;
+            }
+            set {
+                this.consumerNumberField = value;
+                this.RaisePropertyChanged("ConsumerNumber");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public string DateFlagged {
+            get {
+                return this.dateFlaggedField;
+            }
+            set {
+                this.dateFlaggedField = value;
+                this.RaisePropertyChanged("DateFlagged");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public string ActionType {
+            get {
+                return this.actionTypeField;
+            }
+            set {
+                this.actionTypeField = value;
+                this.RaisePropertyChanged("ActionType");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public string SubscriberNumber {
+            get {
+                return this.subscriberNumberField;
+            }
+            set {
+                this.subscriberNumberField = value;
+                this.RaisePropertyChanged("SubscriberNumber");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public string IndustryDescription {
+            get {
+                return this.industryDescriptionField;
+            }
+            set {
+                this.industryDescriptionField = value;
+                this.RaisePropertyChanged("IndustryDescription");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public string Installment {
+            get {
+                return this.installmentField;
+            }
+            set {
+                this.installmentField = value;
+                this.RaisePropertyChanged("Installment");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public string Balance {
+            get {
+                return this.balanceField;
+            }
+            set {
+                this.balanceField = value;
+                this.RaisePropertyChanged("Balance");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public string TransactionDate {
+            get {
+                return this.transactionDateField;
+            }
+            set {
+                this.transactionDateField = value;
+                this.RaisePropertyChanged("TransactionDate");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public string Description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+                this.RaisePropertyChanged("Description");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public string AmountStatus {
+            get {
+                return this.amountStatusField;
+            }
+            set {
+                this.amountStatusField = value;
+                this.RaisePropertyChanged("AmountStatus");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public string SubscriberReference {
+            get {
+                return this.subscriberReferenceField;
+            }
+            set {
+                this.subscriberReferenceField = value;
+                this.RaisePropertyChanged("SubscriberReference");
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://secure.transunion.co.za/TUBureau")]
+    public partial class AlertDetailQP : BureauSegment {
+        
+        private ushort alertTypeField;
+        
+        private System.DateTime dateAlertField;
+        
+        private string consumerNameField;
+        
+        private string iDNumberField;
+        
+        private uint consumerNumberField;
+        
+        private string dateFlaggedField;
+        
+        private string actionTypeField;
+        
+        private string subscriberNumberField;
+        
+        private string industryDescriptionField;
+        
+        private string installmentField;
+        
+        private string balanceField;
+        
+        private string transactionDateField;
+        
+        private string descriptionField;
+        
+        private string amountStatusField;
+        
+        private string subscriberReferenceField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ushort AlertType {
+            get {
+                return this.alertTypeField;
+            }
+            set {
+                this.alertTypeField = value;
+                this.RaisePropertyChanged("AlertType");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public System.DateTime DateAlert {
+            get {
+                return this.dateAlertField;
+            }
+            set {
+                this.dateAlertField = value;
+                this.RaisePropertyChanged("DateAlert");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string ConsumerName {
+            get {
+                return this.consumerNameField;
+            }
+            set {
+                this.consumerNameField = value;
+                this.RaisePropertyChanged("ConsumerName");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string IDNumber {
+            get {
+                return this.iDNumberField;
+            }
+            set {
+                this.iDNumberField = value;
+                this.RaisePropertyChanged("IDNumber");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public uint ConsumerNumber {
+            get {
+                return this.consumerNumberField;
+            }
+            set {
+                this.consumerNumberField = value;
+                this.RaisePropertyChanged("ConsumerNumber");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public string DateFlagged {
+            get {
+                return this.dateFlaggedField;
+            }
+            set {
+                this.dateFlaggedField = value;
+                this.RaisePropertyChanged("DateFlagged");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public string ActionType {
+            get {
+                return this.actionTypeField;
+            }
+            set {
+                this.actionTypeField = value;
+                this.RaisePropertyChanged("ActionType");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public string SubscriberNumber {
+            get {
+                return this.subscriberNumberField;
+            }
+            set {
+                this.subscriberNumberField = value;
+                this.RaisePropertyChanged("SubscriberNumber");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public string IndustryDescription {
+            get {
+                return this.industryDescriptionField;
+            }
+            set {
+                this.industryDescriptionField = value;
+                this.RaisePropertyChanged("IndustryDescription");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public string Installment {
+            get {
+                return this.installmentField;
+            }
+            set {
+                this.installmentField = value;
+                this.RaisePropertyChanged("Installment");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public string Balance {
+            get {
+                return this.balanceField;
+            }
+            set {
+                this.balanceField = value;
+                this.RaisePropertyChanged("Balance");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public string TransactionDate {
+            get {
+                return this.transactionDateField;
+            }
+            set {
+                this.transactionDateField = value;
+                this.RaisePropertyChanged("TransactionDate");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public string Description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+                this.RaisePropertyChanged("Description");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public string AmountStatus {
+            get {
+                return this.amountStatusField;
+            }
+            set {
+                this.amountStatusField = value;
+                this.RaisePropertyChanged("AmountStatus");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public string SubscriberReference {
+            get {
+                return this.subscriberReferenceField;
+            }
+            set {
+                this.subscriberReferenceField = value;
+                this.RaisePropertyChanged("SubscriberReference");
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://secure.transunion.co.za/TUBureau")]
+    public partial class AlertDetailQN : BureauSegment {
+        
+        private ushort alertTypeField;
+        
+        private System.DateTime dateAlertField;
+        
+        private string consumerNameField;
+        
+        private string iDNumberField;
+        
+        private uint consumerNumberField;
+        
+        private string dateFlaggedField;
+        
+        private string actionTypeField;
+        
+        private string subscriberNumberField;
+        
+        private string industryDescriptionField;
+        
+        private string installmentField;
+        
+        private string balanceField;
+        
+        private string transactionDateField;
+        
+        private string descriptionField;
+        
+        private string amountStatusField;
+        
+        private string subscriberReferenceField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ushort AlertType {
+            get {
+                return this.alertTypeField;
+            }
+            set {
+                this.alertTypeField = value;
+                this.RaisePropertyChanged("AlertType");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public System.DateTime DateAlert {
+            get {
+                return this.dateAlertField;
+            }
+            set {
+                this.dateAlertField = value;
+                this.RaisePropertyChanged("DateAlert");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string ConsumerName {
+            get {
+                return this.consumerNameField;
+            }
+            set {
+                this.consumerNameField = value;
+                this.RaisePropertyChanged("ConsumerName");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string IDNumber {
+            get {
+                return this.iDNumberField;
+            }
+            set {
+                this.iDNumberField = value;
+                this.RaisePropertyChanged("IDNumber");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public uint ConsumerNumber {
+            get {
+                return this.consumerNumberField;
+            }
+            set {
+                this.consumerNumberField = value;
+                this.RaisePropertyChanged("ConsumerNumber");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public string DateFlagged {
+            get {
+                return this.dateFlaggedField;
+            }
+            set {
+                this.dateFlaggedField = value;
+                this.RaisePropertyChanged("DateFlagged");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public string ActionType {
+            get {
+                return this.actionTypeField;
+            }
+            set {
+                this.actionTypeField = value;
+                this.RaisePropertyChanged("ActionType");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public string SubscriberNumber {
+            get {
+                return this.subscriberNumberField;
+            }
+            set {
+                this.subscriberNumberField = value;
+                this.RaisePropertyChanged("SubscriberNumber");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public string IndustryDescription {
+            get {
+                return this.industryDescriptionField;
+            }
+            set {
+                this.industryDescriptionField = value;
+                this.RaisePropertyChanged("IndustryDescription");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public string Installment {
+            get {
+                return this.installmentField;
+            }
+            set {
+                this.installmentField = value;
+                this.RaisePropertyChanged("Installment");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public string Balance {
+            get {
+                return this.balanceField;
+            }
+            set {
+                this.balanceField = value;
+                this.RaisePropertyChanged("Balance");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public string TransactionDate {
+            get {
+                return this.transactionDateField;
+            }
+            set {
+                this.transactionDateField = value;
+                this.RaisePropertyChanged("TransactionDate");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public string Description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+                this.RaisePropertyChanged("Description");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public string AmountStatus {
+            get {
+                return this.amountStatusField;
+            }
+            set {
+                this.amountStatusField = value;
+                this.RaisePropertyChanged("AmountStatus");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public string SubscriberReference {
+            get {
+                return this.subscriberReferenceField;
+            }
+            set {
+                this.subscriberReferenceField = value;
+                this.RaisePropertyChanged("SubscriberReference");
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://secure.transunion.co.za/TUBureau")]
+    public partial class AlertDetailQV : BureauSegment {
+        
+        private ushort alertTypeField;
+        
+        private System.DateTime dateAlertField;
+        
+        private string consumerNameField;
+        
+        private string iDNumberField;
+        
+        private uint consumerNumberField;
+        
+        private string dateFlaggedField;
+        
+        private string actionTypeField;
+        
+        private string subscriberNumberField;
+        
+        private string subscriberReferenceField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ushort AlertType {
+            get {
+                return this.alertTypeField;
+            }
+            set {
+                this.alertTypeField = value;
+                this.RaisePropertyChanged("AlertType");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public System.DateTime DateAlert {
+            get {
+                return this.dateAlertField;
+            }
+            set {
+                this.dateAlertField = value;
+                this.RaisePropertyChanged("DateAlert");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string ConsumerName {
+            get {
+                return this.consumerNameField;
+            }
+            set {
+                this.consumerNameField = value;
+                this.RaisePropertyChanged("ConsumerName");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string IDNumber {
+            get {
+                return this.iDNumberField;
+            }
+            set {
+                this.iDNumberField = value;
+                this.RaisePropertyChanged("IDNumber");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public uint ConsumerNumber {
+            get {
+                return this.consumerNumberField;
+            }
+            set {
+                this.consumerNumberField = value;
+                this.RaisePropertyChanged("ConsumerNumber");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public string DateFlagged {
+            get {
+                return this.dateFlaggedField;
+            }
+            set {
+                this.dateFlaggedField = value;
+                this.RaisePropertyChanged("DateFlagged");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public string ActionType {
+            get {
+                return this.actionTypeField;
+            }
+            set {
+                this.actionTypeField = value;
+                this.RaisePropertyChanged("ActionType");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public string SubscriberNumber {
+            get {
+                return this.subscriberNumberField;
+            }
+            set {
+                this.subscriberNumberField = value;
+                this.RaisePropertyChanged("SubscriberNumber");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public string SubscriberReference {
+            get {
+                return this.subscriberReferenceField;
+            }
+            set {
+                this.subscriberReferenceField = value;
+                this.RaisePropertyChanged("SubscriberReference");
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://secure.transunion.co.za/TUBureau")]
+    public partial class AlertDetailQJ : BureauSegment {
+        
+        private ushort alertTypeField;
+        
+        private System.DateTime dateAlertField;
+        
+        private string consumerNameField;
+        
+        private string iDNumberField;
+        
+        private uint consumerNumberField;
+        
+        private string dateFlaggedField;
+        
+        private string actionTypeField;
+        
+        private string subscriberNumberField;
+        
+        private string subscriberReferenceField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ushort AlertType {
+            get {
+                return this.alertTypeField;
+            }
+            set {
+                this.alertTypeField = value;
+                this.RaisePropertyChanged("AlertType");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public System.DateTime DateAlert {
+            get {
+                return this.dateAlertField;
+            }
+            set {
+                this.dateAlertField = value;
+                this.RaisePropertyChanged("DateAlert");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string ConsumerName {
+            get {
+                return this.consumerNameField;
+            }
+            set {
+                this.consumerNameField = value;
+                this.RaisePropertyChanged("ConsumerName");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string IDNumber {
+            get {
+                return this.iDNumberField;
+            }
+            set {
+                this.iDNumberField = value;
+                this.RaisePropertyChanged("IDNumber");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public uint ConsumerNumber {
+            get {
+                return this.consumerNumberField;
+            }
+            set {
+                this.consumerNumberField = value;
+                this.RaisePropertyChanged("ConsumerNumber");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public string DateFlagged {
+            get {
+                return this.dateFlaggedField;
+            }
+            set {
+                this.dateFlaggedField = value;
+                this.RaisePropertyChanged("DateFlagged");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public string ActionType {
+            get {
+                return this.actionTypeField;
+            }
+            set {
+                this.actionTypeField = value;
+                this.RaisePropertyChanged("ActionType");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public string SubscriberNumber {
+            get {
+                return this.subscriberNumberField;
+            }
+            set {
+                this.subscriberNumberField = value;
+                this.RaisePropertyChanged("SubscriberNumber");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public string SubscriberReference {
+            get {
+                return this.subscriberReferenceField;
+            }
+            set {
+                this.subscriberReferenceField = value;
+                this.RaisePropertyChanged("SubscriberReference");
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://secure.transunion.co.za/TUBureau")]
+    public partial class AlertDetailC4 : BureauSegment {
+        
+        private string resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string Result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+                this.RaisePropertyChanged("Result");
+            }
+        }
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,45 @@
+using System;
+using System.ComponentModel;
+using System.Data.Common;
+using System.Diagnostics;
+using System.Data.SqlTypes;
+using System.Xml.Serialization;
+
+namespace TordeRia.Integration.Transunion.TransUnionService {
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://secure.transunion.co.za/TUBureau")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class StandardBatchCharsFA01 : BureauSegment {
+        
+        private string consumerNoField;
+        
+        private SBC[] sBCsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string ConsumerNo {
+            get {
+                return this.consumerNoField;
+            }
+            set {
+                this.consumerNoField = value;
+                this.RaisePropertyChanged("ConsumerNo");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(Order=1)]
+        public SBC[] SBCs {
+            get {
+                return this.sBCsField;
+            }
+            set {
+                this.sBCsField = value;
+                this.RaisePropertyChanged("SBCs");
+            }
+        }
+    }
+}

@@ -1,0 +1,40 @@
+namespace TordeRia.Integration.Transunion.TransUnionService {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://secure.transunion.co.za/TUBureau")]
+    public class StandardBatchCharsSB99 : BureauSegment {
+        
+        private string consumerNoField;
+        
+        private SBC[] sBCsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string ConsumerNo {
+            get {
+                return this.consumerNoField;
+            }
+            set {
+                this.consumerNoField = value;
+                this.RaisePropertyChanged("ConsumerNo");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(Order=1)]
+        public SBC[] SBCs {
+            get {
+                return this.sBCsField;
+            }
+            set {
+                this.sBCsField = value;
+                this.RaisePropertyChanged("SBCs");
+            }
+        }
+    }
+}
