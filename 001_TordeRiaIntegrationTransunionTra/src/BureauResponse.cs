@@ -142,7 +142,7 @@ namespace TordeRia.Integration.Transunion.TransUnionService {
         
         private DriversLicenceUY01[] driversLicenceUY01Field;
         
-        private EchoData0001 echoData0001Field;
+        private Echo echoData0001Field;
         
         private EmpiricaEM04 empiricaEM04Field;
         
@@ -1231,7 +1231,7 @@ namespace TordeRia.Integration.Transunion.TransUnionService {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=68)]
-        public EchoData0001 EchoData0001 {
+        public Echo EchoData0001 {
             get {
                 return this.echoData0001Field;
             }

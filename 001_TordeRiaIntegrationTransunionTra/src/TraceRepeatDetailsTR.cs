@@ -31,7 +31,7 @@ namespace TordeRia.Integration.Transunion.TransUnionService {
         
         private string iAddressCodeField;
         
-        private ILinkConsumerArray[] iLinkConsumerArraysField;
+        private ILinkArray[] iLinkConsumerArraysField;
         
         private string iLinkSurnameField;
         
@@ -167,7 +167,7 @@ namespace TordeRia.Integration.Transunion.TransUnionService {
         }
         
         [System.Xml.Serialization.XmlArrayAttribute(Order=11)]
-        public ILinkConsumerArray[] ILinkConsumerArrays {
+        public ILinkArray[] ILinkConsumerArrays {
             get {
                 return this.iLinkConsumerArraysField;
             }
