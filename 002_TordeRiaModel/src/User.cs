@@ -5,7 +5,7 @@ namespace TordeRia.Model
     public partial class User
     {
         /// <summary>
-        /// A user may stand without a profile, so its own names come first wherever a name is shown.
+        /// ProfileId is optional, so a user need not belong to a profile.
         /// </summary>
         public int Id { get; set; }
         public Nullable<int> ProfileId { get; set; }
