@@ -25,12 +25,12 @@ namespace TordeRia.Model
 			get
 			{
 				if (UserAgent == null) return "";
-				if (UserAgent.Contains("Chrome")) return "Chrome";
 				if (UserAgent.Contains("Chromium")) return "Chromium";
 				if (UserAgent.Contains("IE") || UserAgent.Contains("Edge") || UserAgent.Contains("MSIE")) return "Internet Explorer";
-				if (UserAgent.Contains("Firefox")) return "Firefox";
-				if (UserAgent.Contains("Opera") || UserAgent.Contains("Opera")) return "Opera";
+				if (UserAgent.Contains("Opera") || UserAgent.Contains("OPR")) return "Opera";
 				if (UserAgent.Contains("Seamonkey")) return "Seamonkey";
+				if (UserAgent.Contains("Chrome")) return "Chrome";
+				if (UserAgent.Contains("Firefox")) return "Firefox";
 				return "";
 			}
 		}
