@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
-using System.Data.Common;
 using System.Diagnostics;
-using System.Data.SqlTypes;
 using System.Xml.Serialization;
 
 namespace TordeRia.Integration.Transunion.TransUnionService {
